@@ -1,0 +1,19 @@
+using System.Runtime.Serialization;
+
+namespace LORSAZO.Model.FM
+{
+	[DataContract]
+	public class Owner
+	{
+		[DataMember]
+		public int OwnerId { get; set; }
+		[DataMember]
+		public int CompanyId { get; set; }
+		[DataMember]
+		public string OwnerName { get; set; }
+		[DataMember]
+		public bool IsDeleted { get; set; }
+		[DataMember]
+		public LORSAZO.Model.Common.RecordInfo RecordInfo { get; set; }
+	}
+}

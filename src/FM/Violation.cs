@@ -1,0 +1,36 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+
+namespace LORSAZO.Model.FM
+{
+    [DataContract]
+    public class Violation
+    {
+        public Violation()
+        {
+            ViolationItems = new BindingList<LORSAZO.Model.FM.ViolationItem>();
+        }
+
+        [DataMember]
+        public BindingList<LORSAZO.Model.FM.ViolationItem> ViolationItems { get; set; }
+
+        [DataMember]
+        public int ViolationId { get; set; }
+        [DataMember]
+        public int CompanyId { get; set; }
+        [DataMember]
+        public DateTime ReceiveDate { get; set; }
+        [DataMember]
+        public int OwnerId { get; set; }
+        [DataMember]
+        public int StatusId { get; set; }
+        [DataMember]
+        public bool IsDeleted { get; set; }
+        [DataMember]
+        public LORSAZO.Model.Common.RecordInfo RecordInfo { get; set; }
+
+        [DataMember]
+        public string OwnerName { get; set; }
+    }
+}
