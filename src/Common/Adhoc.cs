@@ -236,7 +236,7 @@ namespace LORSAZO.Model.Common
                     cellValue = ((int)cellValue).ToString(DataFormatHelper.GetIntegerFormat());
                     break;
                 case ColumnFormat.Decimal:
-                    cellValue = ((decimal)cellValue).ToString(DataFormatHelper.GetDecimalFormat(com:false, showDollarSymbol:false, LCDecimalPlaces: LCDecimalPlaces));
+                    cellValue = ((decimal)cellValue).ToString(DataFormatHelper.GetDecimalFormat(FixedDecimals:false, SuppressZero:false, LCDecimalPlaces: LCDecimalPlaces));
                     break;
                 case ColumnFormat.Date:
                     cellValue = ((DateTime)cellValue).ToString(DataFormatHelper.GetDateFormat());

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using System.Web.UI.WebControls;
 
 
 namespace LORSAZO.Model.Finance

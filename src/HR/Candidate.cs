@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using LORSAZO.Model.Common;
 using System.ComponentModel.DataAnnotations;
-using LORSAZO.Model.SAS;
 using LORSAZO.Model.DMS;
 
 namespace LORSAZO.Model.HR

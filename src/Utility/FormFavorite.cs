@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using LORSAZO.Model.Reports;
 
 namespace LORSAZO.Model.Utility
 {

@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Runtime.Serialization;
-using LORSAZO.Model.Reports;
 
 namespace LORSAZO.Model.Utility
 {

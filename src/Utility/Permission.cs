@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using LORSAZO.Model.Common;
-using LORSAZO.Model.Reports;
 
 namespace LORSAZO.Model.Utility
 {

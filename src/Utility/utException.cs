@@ -2,7 +2,6 @@ using LORSAZO.Model.Common;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using LORSAZO.Model.Reports;
 
 namespace LORSAZO.Model.Utility
 {

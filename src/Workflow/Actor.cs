@@ -1,7 +1,6 @@
 using LORSAZO.Model.Common;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using LORSAZO.Model.Reports;
 
 namespace LORSAZO.Model.Workflow
 {

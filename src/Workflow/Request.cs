@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using LORSAZO.Model.Reports;
 
 namespace LORSAZO.Model.Workflow
 {
