@@ -33,11 +33,15 @@ namespace LORSAZO.Model.EncryptionUtil
             }
         }
 
-        public static string Decrypt(string Input, string SaltKey)
+        public static string Decrypt(string Input, string SaltKey = "")
         {
             byte[] inputByteArray = new byte[Input.Length];
             try
             {
+                if (string.IsNullOrEmpty(SaltKey))
+                {
+                    SaltKey = DefaultSaltKey;
+                }
                 key = System.Text.Encoding.UTF8.GetBytes(SaltKey.Substring(0, 8));
                 DESCryptoServiceProvider des = new DESCryptoServiceProvider();
                 inputByteArray = Convert.FromBase64String(Input);

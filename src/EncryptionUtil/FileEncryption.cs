@@ -83,7 +83,7 @@ namespace LORSAZO.Model.EncryptionUtil
             }
         }
 
-        private void EncryptOrDecryptFile(ref Stream streamInput, ref Stream streamOutput, byte[] bytKey, byte[] bytIV, bool closeCryptoSt, bool SetCryptoOptions)
+        public void EncryptOrDecryptFile(ref Stream streamInput, ref Stream streamOutput, byte[] bytKey, byte[] bytIV, bool closeCryptoSt, bool SetCryptoOptions)
         {
             try
             {
