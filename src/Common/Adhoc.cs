@@ -242,7 +242,7 @@ namespace LORSAZO.Model.Common
                     cellValue = ((DateTime)cellValue).ToString(DataFormatHelper.GetDateFormat());
                     break;
                 case ColumnFormat.Time:
-                    cellValue = ((TimeSpan)cellValue).ToString(DataFormatHelper.GetTimeFormat());
+                    cellValue = DateTime.MinValue.Add((TimeSpan)cellValue).ToString(DataFormatHelper.GetTimeFormat());
                     break;
                 case ColumnFormat.DateTime:
                     cellValue = ((DateTime)cellValue).ToString(DataFormatHelper.GetDateTimeFormat());

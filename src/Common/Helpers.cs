@@ -43,9 +43,6 @@ namespace LORSAZO.Model.Common
             if (days < 0)
             {
                 months--;
-                // A borrowed month uses the length of the end date's month, so Jan 31 to Mar 1
-                // gives 1 month 29 days.
-                days += DateTime.DaysInMonth(endDate.Year, endDate.Month);
             }
 
             if (months < 0)
@@ -53,6 +50,9 @@ namespace LORSAZO.Model.Common
                 years--;
                 months += 12;
             }
+            // Days run from the start date moved on by the whole years and months, so Jan 31 to
+            // Mar 1 gives 1 month 1 day.
+            days = (endDate - startDate.AddMonths(years * 12 + months)).Days;
 
             string strOutput = "";
             // LangId 1 builds English text, 2 Arabic; any other value leaves the text empty.

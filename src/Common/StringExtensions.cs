@@ -41,7 +41,7 @@ namespace LORSAZO.Model.Common
 		}
 		public static int Asc(this string input)
 		{
-			return Convert.ToInt32(input);
+			return Convert.ToInt32(input[0]);
         }
         /// <summary>
         /// Tries ever shorter prefixes from the full length down, so "12abc" yields 12 after
