@@ -17,7 +17,7 @@ namespace LORSAZO.Model.EncryptionUtil
                 {
                     SaltKey = DefaultSaltKey;
                 }
-                key = System.Text.Encoding.UTF8.GetBytes(SaltKey.Substring(0, 8));
+                byte[] key = System.Text.Encoding.UTF8.GetBytes(SaltKey.Substring(0, 8));
 
                 DESCryptoServiceProvider des = new DESCryptoServiceProvider();
                 byte[] inputByteArray = Encoding.UTF8.GetBytes(Input);
@@ -42,7 +42,7 @@ namespace LORSAZO.Model.EncryptionUtil
                 {
                     SaltKey = DefaultSaltKey;
                 }
-                key = System.Text.Encoding.UTF8.GetBytes(SaltKey.Substring(0, 8));
+                byte[] key = System.Text.Encoding.UTF8.GetBytes(SaltKey.Substring(0, 8));
                 DESCryptoServiceProvider des = new DESCryptoServiceProvider();
                 inputByteArray = Convert.FromBase64String(Input);
                 MemoryStream ms = new MemoryStream();
@@ -58,7 +58,6 @@ namespace LORSAZO.Model.EncryptionUtil
             }
         }
 
-        static byte[] key = Array.Empty<byte>();
         static byte[] IV = { 0x12, 0x34, 0x56, 0x78, 0x90, 0xab, 0xcd, 0xef };
     }
 }

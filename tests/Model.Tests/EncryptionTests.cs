@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 using LORSAZO.Model.EncryptionUtil;
 using Xunit;
 
@@ -19,6 +20,23 @@ namespace LORSAZO.Model.Tests
 
             string wrong = Encryption.Decrypt(cipher, "Other999");
             Assert.StartsWith("error : ", wrong);
+        }
+
+        [Fact]
+        public void StringEncryptionKeepsEachCallersKeyWhenCalledAtOnce()
+        {
+            string[] keys = { "KeyAAAAA", "KeyBBBBB" };
+            int mixed = 0;
+            Parallel.For(0, 400, i =>
+            {
+                string key = keys[i % 2];
+                string text = new string('x', 100000) + i;
+                if (Encryption.Decrypt(Encryption.Encrypt(text, key), key) != text)
+                {
+                    System.Threading.Interlocked.Increment(ref mixed);
+                }
+            });
+            Assert.Equal(0, mixed);
         }
 
         [Fact]
