@@ -247,12 +247,13 @@ namespace LORSAZO.Model.Common
                 case ColumnFormat.DateTime:
                     cellValue = ((DateTime)cellValue).ToString(DataFormatHelper.GetDateTimeFormat());
                     break;
-                // Custom and Percentage both require decimal values and format with CustomFormat.
+                // Custom and Percentage both require decimal values and format with CustomFormat;
+                // a Percentage column without one takes its ColumnFormatString.
                 case ColumnFormat.Custom:
                     cellValue = ((decimal)cellValue).ToString(Ac.CustomFormat);
                     break;
                 case ColumnFormat.Percentage:
-                    cellValue = ((decimal)cellValue).ToString(Ac.CustomFormat);
+                    cellValue = ((decimal)cellValue).ToString(string.IsNullOrEmpty(Ac.CustomFormat) ? Ac.ColumnFormatString : Ac.CustomFormat);
                     break;
             }
 

@@ -207,12 +207,11 @@ namespace LORSAZO.Model.Common
 							strCorporateInfo += (" - Flat: " + this.Office);
 						}
 
-						// This line appears only when PhoneNo is set, but it always appends
-						// ContactMobileNo, even when that is empty, so the result can end in a
-						// dash.
+						// This line appears only when PhoneNo is set; the alternate phone follows a
+						// dash only when it is set too.
 						if (!string.IsNullOrEmpty(this.PhoneNo))
 						{
-							strCorporateInfo += (System.Environment.NewLine + "Phone#: " + this.PhoneNo + "-" + this.ContactMobileNo);
+							strCorporateInfo += (System.Environment.NewLine + "Phone#: " + this.PhoneNo + (string.IsNullOrEmpty(this.AltPhoneNo) ? "" : "-" + this.AltPhoneNo));
 						}
 
 						if (!string.IsNullOrEmpty(this.Email))

@@ -14,9 +14,9 @@ namespace LORSAZO.Model.Common
         [DataMember]public bool HasChanged {
             get
             {
-                // Null OldValue always counts as unchanged, even if NewValue is set; values
-                // compare by their string form, so 1 and "1" match.
-                if (OldValue != null && OldValue.ToString() != NewValue?.ToString())
+                // Values compare by their string form, so 1 and "1" match, and a null
+                // OldValue counts as changed once NewValue is set.
+                if (OldValue?.ToString() != NewValue?.ToString())
                 { 
                     return true; 
                 } else                     

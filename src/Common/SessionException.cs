@@ -3,10 +3,10 @@ using System.Runtime.Serialization;
 namespace LORSAZO.Model.Common
 {
 	/// <summary>
-	/// Derives from Exception, so the DataContract attribute here marks the type while the message
-	/// and inner exception come from the base class.
+	/// Derives from Exception, which is ISerializable, so the type is marked Serializable rather than
+	/// DataContract, and the message and inner exception travel through the base class.
 	/// </summary>
-	[DataContract]
+	[Serializable]
 	public class SessionException : Exception
 	{
 		public SessionException()
@@ -16,6 +16,9 @@ namespace LORSAZO.Model.Common
 		{
 		}
 		public SessionException(string message, Exception inner) : base(message, inner)
+		{
+		}
+		protected SessionException(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 	}

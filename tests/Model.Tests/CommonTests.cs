@@ -179,7 +179,7 @@ namespace LORSAZO.Model.Tests
             var corporate = new CorporateProfile { AddressLine1 = "PO Box 1", AddressLine2 = "Safat" };
             Assert.Equal("PO Box 1" + Environment.NewLine + "Safat", corporate.CorporateInfo);
             corporate = new CorporateProfile { AddressTypeId = 2, AreaName = "Hawalli", Block = "3", Street = "5", PhoneNo = "2222" };
-            Assert.Equal("Hawalli - Block: 3 - Strt: 5" + Environment.NewLine + "Phone#: 2222-", corporate.CorporateInfo);
+            Assert.Equal("Hawalli - Block: 3 - Strt: 5" + Environment.NewLine + "Phone#: 2222", corporate.CorporateInfo);
 
             var person = new PersonProfile { FirstName = "Ann", LastName = "Lee", AddressLine1 = "PO Box 9" };
             Assert.Equal("Ann  Lee", person.FullName);
@@ -247,7 +247,7 @@ namespace LORSAZO.Model.Tests
             Assert.True(new LogAttribute { OldValue = "a", NewValue = "b" }.HasChanged);
             Assert.True(new LogAttribute { OldValue = "a" }.HasChanged);
             Assert.False(new LogAttribute { OldValue = 1, NewValue = "1" }.HasChanged);
-            Assert.False(new LogAttribute { NewValue = "b" }.HasChanged);
+            Assert.True(new LogAttribute { NewValue = "b" }.HasChanged);
         }
 
         [Fact]
@@ -307,6 +307,8 @@ namespace LORSAZO.Model.Tests
             Assert.Equal(750, payrollCopy.NetSalary);
             Assert.Equal(650, payrollCopy.Balance);
             Assert.Equal("Mar-2024", payrollCopy.WKMonthName);
+
+            Assert.Equal("Session expired", RoundTrip(new SessionException("Session expired")).Message);
         }
     }
 }
