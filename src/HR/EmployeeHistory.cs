@@ -94,9 +94,9 @@ namespace LORSAZO.Model.HR
         { 
             get
             {
-                // -1 in either field means no effective month. 0 or any other month outside 1 to
-                // 12 is not checked, and the DateTime constructor throws for it.
-                if (this.WKYear != -1 && this.WKMonth != -1)
+                // -1 or the default 0 in either field means no effective month. A month above 12
+                // is not checked, and the DateTime constructor throws for it.
+                if (this.WKYear > 0 && this.WKMonth > 0)
                 {
                     // For year 2024 and month 1 the result is "Jan-24", following the current
                     // culture.

@@ -43,8 +43,12 @@ namespace LORSAZO.Model.HR
         {
             get
             {
-                // Throws if WKYear or WKMonth still holds its default of -1, or any value outside
-                // a valid year or month.
+                // An unset year or month (the default -1, or 0) gives an empty label; a month above 12
+                // still throws.
+                if (WKYear <= 0 || WKMonth <= 0)
+                {
+                    return "";
+                }
                 DateTime wkDate = new DateTime(WKYear, WKMonth, 1);
                 return wkDate.ToString("MMM-yyyy");
             }

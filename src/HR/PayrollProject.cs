@@ -59,11 +59,10 @@ namespace LORSAZO.Model.HR
         {
             get
             {
-                // Each part is its quantity times its rate, rounded to three decimals. For
-                // example, 12.5 × 40.1234 = 501.5425 rounds to 501.543 (501.5425 is a midpoint, so
-                // the result assumes the away-from-zero tie-break; Math.Round defaults to banker's
-                // rounding, which would give 501.542).
-                return Math.Round(AttQuantity * AttSalary, 3);
+                // Each part is its quantity times its rate, rounded to three decimals with the
+                // away-from-zero tie-break. For example, 12.5 × 40.1234 = 501.5425 rounds to
+                // 501.543.
+                return Math.Round(AttQuantity * AttSalary, 3, MidpointRounding.AwayFromZero);
             }
             set
             {
@@ -76,7 +75,7 @@ namespace LORSAZO.Model.HR
         {
             get
             {
-                return Math.Round(TarQuantity * TarSalary,3);
+                return Math.Round(TarQuantity * TarSalary,3, MidpointRounding.AwayFromZero);
             }
             set
             {
@@ -90,7 +89,7 @@ namespace LORSAZO.Model.HR
         {
             get
             {
-                return Math.Round(AchQuantity * AchSalary, 3);
+                return Math.Round(AchQuantity * AchSalary, 3, MidpointRounding.AwayFromZero);
             }
             set
             {
@@ -104,8 +103,12 @@ namespace LORSAZO.Model.HR
             get
             {
                 // Monthly salary is prorated by attendance; 900 × 13 / 26 = 450. A MonthWorkDays
-                // of 0 throws DivideByZeroException on read, and reads include serialization.
-                return Math.Round(MonthlySalary * AttQuantity / MonthWorkDays, 3);
+                // of 0 gives no monthly part.
+                if (MonthWorkDays == 0)
+                {
+                    return 0;
+                }
+                return Math.Round(MonthlySalary * AttQuantity / MonthWorkDays, 3, MidpointRounding.AwayFromZero);
             }
             set
             {

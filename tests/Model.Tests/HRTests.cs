@@ -103,6 +103,7 @@ namespace LORSAZO.Model.Tests
             Assert.Equal(30, project.TotalAchSalary);
             Assert.Equal(450, project.TotalMonthlySalary);
             Assert.Equal(661, project.NetSalary);
+            Assert.Equal(0, new PayrollProject().NetSalary);
         }
 
         [Theory]
@@ -290,9 +291,11 @@ namespace LORSAZO.Model.Tests
             Assert.Equal("Jan-24", history.EffectiveMonth);
             Assert.Equal(1250, history.NetSalary);
             Assert.Equal("", new EmployeeHistory { WKYear = -1, WKMonth = 1 }.EffectiveMonth);
+            Assert.Equal("", new EmployeeHistory().EffectiveMonth);
             Assert.Equal("Tower / Mar-2024", new PRSalesIncentive { ProjectName = "Tower", IncentiveDate = new DateTime(2024, 3, 9) }.SalesIncentiveCaption);
             Assert.Equal(new DateTime(2024, 3, 1), new PRSalesIncentive { WKYear = 2024, WKMonth = 3 }.WKDate);
             Assert.Equal("Mar-2024", new PRSalesInsurance { WKYear = 2024, WKMonth = 3 }.WKDate);
+            Assert.Equal("", new PRSalesInsurance().WKDate);
             Assert.Equal("Mar-2024", new Payment { WKYear = 2024, WKMonth = 3 }.PayrollMonth);
             Assert.Equal("", new Payment { WKYear = 2024 }.PayrollMonth);
 
