@@ -20,11 +20,7 @@ namespace LORSAZO.Model.Tests
 
             string wrong = Encryption.Decrypt(cipher, "Other999");
             Assert.StartsWith("error : ", wrong);
-        }
 
-        [Fact]
-        public void StringEncryptionKeepsEachCallersKeyWhenCalledAtOnce()
-        {
             string[] keys = { "KeyAAAAA", "KeyBBBBB" };
             int mixed = 0;
             Parallel.For(0, 400, i =>
