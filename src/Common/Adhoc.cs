@@ -179,7 +179,7 @@ namespace LORSAZO.Model.Common
                     // Database nulls become empty cells before formatting, so FormatValue never
                     // receives DBNull.
                     String cellValue = myRow.IsNull(myColumn) ? string.Empty : FormatValue(myColumn.ColumnName, myRow[myColumn]);
-                    html.AppendLine("<td style='border-left: 1px solid #dddddd; text-align: left; padding: 8px;white-space: nowrap;'>" + System.Web.HttpUtility.HtmlEncode(cellValue) + "</td>");
+                    html.AppendLine("<td style='border-left: 1px solid #dddddd; text-align: left; padding: 8px;white-space: nowrap;'>" + HttpUtility.HtmlEncode(cellValue) + "</td>");
                 }
 
                 html.AppendLine("</tr>");

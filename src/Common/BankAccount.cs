@@ -129,8 +129,6 @@ namespace LORSAZO.Model.Common
         {
             get
             {
-                string sTitle = "";
-
                 switch (LevelNo)
                 {
                     case 1:
@@ -141,7 +139,7 @@ namespace LORSAZO.Model.Common
                         return string.Format("{0} [{1}]", AccountName, AccountNo);
                 }
 
-                return sTitle;
+                return "";
             }
 
             // Empty setter lets binding and serialization write the property without effect; the

@@ -60,7 +60,7 @@ namespace LORSAZO.Model.Common
 		public string AltLOB { get; set; } = "";
 
 		[DataMember]
-		public System.Byte[] Logo
+		public byte[] Logo
 		{
 			get;
 			set;
@@ -168,7 +168,7 @@ namespace LORSAZO.Model.Common
 						strCorporateInfo = this.AddressLine1;
 						if (!string.IsNullOrEmpty(this.AddressLine2))
 						{
-							strCorporateInfo += System.Environment.NewLine + this.AddressLine2;
+							strCorporateInfo += Environment.NewLine + this.AddressLine2;
 						}
 
 						break;
@@ -211,12 +211,12 @@ namespace LORSAZO.Model.Common
 						// dash only when it is set too.
 						if (!string.IsNullOrEmpty(this.PhoneNo))
 						{
-							strCorporateInfo += (System.Environment.NewLine + "Phone#: " + this.PhoneNo + (string.IsNullOrEmpty(this.AltPhoneNo) ? "" : "-" + this.AltPhoneNo));
+							strCorporateInfo += (Environment.NewLine + "Phone#: " + this.PhoneNo + (string.IsNullOrEmpty(this.AltPhoneNo) ? "" : "-" + this.AltPhoneNo));
 						}
 
 						if (!string.IsNullOrEmpty(this.Email))
 						{
-							strCorporateInfo += (System.Environment.NewLine + "Email: " + this.Email);
+							strCorporateInfo += (Environment.NewLine + "Email: " + this.Email);
 						}
 						break;
 				}

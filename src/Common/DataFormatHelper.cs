@@ -25,7 +25,7 @@ namespace LORSAZO.Model.Common
         /// </summary>
         public static string GetLCDecimalFormat(bool FixedDecimals = false, bool SuppressZero = false, int LCDecimalPlaces = 3)
         {
-            string LdecimalPlaces = new string(Convert.ToChar(FixedDecimals ? "0" : "#"), LCDecimalPlaces);
+            string LdecimalPlaces = new string(FixedDecimals ? '0' : '#', LCDecimalPlaces);
             string ZSupress = SuppressZero ? "#" : "0";
             return string.Format("###,##{0}.{1}", ZSupress, LdecimalPlaces);
 
@@ -36,7 +36,7 @@ namespace LORSAZO.Model.Common
             // throw.
             DecimalPlaces = DecimalPlaces == -1 ? LCDecimalPlaces : DecimalPlaces;
             // With 0 places the format ends in ".", which gives no decimals.
-            string ldecimalPlaces = new string(Convert.ToChar(FixedDecimals ? "0" : "#"), DecimalPlaces);
+            string ldecimalPlaces = new string(FixedDecimals ? '0' : '#', DecimalPlaces);
             string ZSupress = SuppressZero ? "#" : "0";
             return string.Format("###,##{0}.{1}", ZSupress, ldecimalPlaces);
 

@@ -22,7 +22,7 @@ namespace LORSAZO.Model.Common
             {
                 // Digits sets the zero padding, so Prefix "INV-", NextNumber 42, Digits 5 and
                 // Suffix "/A" give "INV-00042/A"; a number longer than Digits is not cut.
-                return string.Format("{0}{1}{2}", Prefix, NextNumber.ToString("D" + Digits.ToString()).ToString(), Suffix);
+                return string.Format("{0}{1}{2}", Prefix, NextNumber.ToString("D" + Digits), Suffix);
             }
             // The empty setter lets the data contract serializer accept this member on read; the
             // value is always recomputed from the other fields.

@@ -16,7 +16,7 @@ namespace LORSAZO.Model.Common
             {
                 // Returns the first IPv4 address only, so the result can vary on hosts with
                 // several adapters; with none found it returns an empty string.
-                if (ip.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork)
+                if (ip.AddressFamily == AddressFamily.InterNetwork)
                 {
                     return ip.ToString();
                 }

@@ -21,10 +21,9 @@ namespace LORSAZO.Model.Common
         [DataMember]public string ReportName { get; set; }
         [DataMember]public string ModuleName { get; set; }
         /// <summary>
-        /// Decimal properties cannot take a decimal literal default through a double here, so 1.5
-        /// is converted; the units are the report's own.
+        /// The sizes and positions are in the report's own units.
         /// </summary>
-        [DataMember]public decimal PageHeaderHeight { get; set; } = Convert.ToDecimal(1.5);
+        [DataMember]public decimal PageHeaderHeight { get; set; } = 1.5m;
         [DataMember]public bool ShowLogo { get; set; } = true;
         [DataMember]public decimal LogoWidth { get; set; } = 4;
         [DataMember]public decimal LogoHeight { get; set; } = 2;
@@ -34,7 +33,7 @@ namespace LORSAZO.Model.Common
         [DataMember]public decimal TitleLeft { get; set; }
         [DataMember]public decimal TitleTop { get; set; }
         [DataMember]public bool ShowPageFooter { get; set; } = true;
-        [DataMember]public decimal PageFooterHeight { get; set; } = Convert.ToDecimal(0.5);
+        [DataMember]public decimal PageFooterHeight { get; set; } = 0.5m;
         [DataMember]public bool ShowPrintedOn { get; set; } = true;
         [DataMember]public decimal PrintedOnLeft { get; set; }
         [DataMember]public decimal PrintedOnTop { get; set; }
