@@ -128,7 +128,7 @@ namespace LORSAZO.Model.HR
 
             // "MMM" follows the current culture, so the label differs between machines with
             // different culture settings.
-            return $"{d.ToString("MMM yyyy")}";
+            return d.ToString("MMM yyyy");
         }
 
 

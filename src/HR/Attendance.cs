@@ -119,14 +119,14 @@ namespace LORSAZO.Model.HR
         /// back, and any incoming value is discarded. Example: Overall = 450 gives 7.5.
         /// </summary>
         [DataMember]
-        public decimal OverallHours {  get { return Convert.ToDecimal(Overall) / (decimal)60.00; } set { } }
+        public decimal OverallHours {  get { return Overall / 60m; } set { } }
 
         /// <summary>
         /// Assumes an 8-hour day. Example: Overall = 480 gives OverallHours 8 and OverallDays 1. A
         /// change here also changes every total built on it.
         /// </summary>
         [DataMember]
-        public decimal OverallDays { get { return OverallHours / (decimal)8; } set { } }
+        public decimal OverallDays { get { return OverallHours / 8; } set { } }
 
         [DataMember]
         public bool HasChanged { get; set; }

@@ -248,7 +248,7 @@ namespace LORSAZO.Model.HR
             {
                 // When ResultItemsCount is 0 the division gives infinity or NaN rather than
                 // throwing. With 30 marks over 40 items the text is "75 %".
-                return $"{(((double)(100*this.ResultTotalMarks)/(double)this.ResultItemsCount).ToString("##.##"))} %";
+                return $"{((double)(100*this.ResultTotalMarks)/this.ResultItemsCount).ToString("##.##")} %";
             }
 
             set { }

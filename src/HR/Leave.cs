@@ -180,19 +180,19 @@ namespace LORSAZO.Model.HR
         [DataMember]
         public int TotalDays { get { return LeaveDays.Count(ld => ld.WKDate >= FromDate); } set { } }
         [DataMember]
-        public int Weekends { get { return LeaveDays.Count(ld => ld.StatusId == (Int32)HRLeaveDayStatusEnum.Weekends); } set { } }
+        public int Weekends { get { return LeaveDays.Count(ld => ld.StatusId == (int)HRLeaveDayStatusEnum.Weekends); } set { } }
         [DataMember]
-        public int RestDays { get { return LeaveDays.Count(ld => ld.StatusId == (Int32)HRLeaveDayStatusEnum.RestDays); } set { } }
+        public int RestDays { get { return LeaveDays.Count(ld => ld.StatusId == (int)HRLeaveDayStatusEnum.RestDays); } set { } }
         [DataMember]
-        public int Holidays { get { return LeaveDays.Count(ld => ld.StatusId == (Int32)HRLeaveDayStatusEnum.Holidays); } set { } }
+        public int Holidays { get { return LeaveDays.Count(ld => ld.StatusId == (int)HRLeaveDayStatusEnum.Holidays); } set { } }
         /// <summary>
-        /// A day counts as paid when its status equals the leave type id, but status 10 is always
-        /// left out even when the type is 10.
+        /// A day counts as paid when its status equals the leave type id, but LeaveRollback days
+        /// are always left out, even on a LeaveRollback leave.
         /// </summary>
         [DataMember]
-        public int PaidDays { get { return LeaveDays.Count(ld => ld.StatusId == LeaveTypeId && ld.StatusId != 10); } set { } }
+        public int PaidDays { get { return LeaveDays.Count(ld => ld.StatusId == LeaveTypeId && ld.StatusId != (int)hrLeaveType.LeaveRollback); } set { } }
         [DataMember]
-        public int UnpaidDays { get { return LeaveDays.Count(ld => ld.StatusId == (Int32)HRLeaveDayStatusEnum.LOPDay); } set { } }
+        public int UnpaidDays { get { return LeaveDays.Count(ld => ld.StatusId == (int)HRLeaveDayStatusEnum.LOPDay); } set { } }
         /// <summary>
         /// Balance left after this leave, e.g. net 17 with 5 paid days gives 12; unpaid, weekend
         /// and holiday days do not reduce it.

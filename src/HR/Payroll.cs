@@ -198,13 +198,13 @@ namespace LORSAZO.Model.HR
 
                     // With 26 month days and 4 non-working days this gives "22/26"; a negative
                     // difference is shown as 0.
-                    int WKDs = Convert.ToInt32(MonthWorkingDays - NonWorkingDays);
+                    int WKDs = MonthWorkingDays - NonWorkingDays;
                     if (WKDs < 0)
                     {
                         WKDs = 0;
                     }
 
-                    return $"{WKDs.ToString()}/{MonthWorkingDays.ToString()}";
+                    return $"{WKDs}/{MonthWorkingDays}";
 
                 }
                 else
@@ -218,7 +218,7 @@ namespace LORSAZO.Model.HR
 
                     // The "###.###" format prints nothing for zero, so an absent type 2 employee
                     // gets an empty label.
-                    return $"{ qty.ToString("###.###")}";
+                    return qty.ToString("###.###");
 
                 }
 

@@ -89,20 +89,17 @@ namespace LORSAZO.Model.HR
             // ways.
             if (ResumeOptionId == (int)ResumeOption.LeaveAdjusted)
             {
-                TimeSpan diff = ResumedOn - SupposedResumeDate;
-                days = diff.Days;
+                days = (ResumedOn - SupposedResumeDate).Days;
             }
             else if (ResumedOn > SupposedResumeDate)
             {
-                TimeSpan diff = ResumedOn - SupposedResumeDate;
-                days = diff.Days;
+                days = (ResumedOn - SupposedResumeDate).Days;
             }
             else if (ResumedOn <= LeaveToDate)
             {
                 // Returning on or before the last leave day gives a negative value one lower than
                 // the plain gap, e.g. back on the last day gives -1.
-                TimeSpan diff = ResumedOn - LeaveToDate;
-                days = diff.Days - 1;
+                days = (ResumedOn - LeaveToDate).Days - 1;
             }
             // A return after LeaveToDate but not after SupposedResumeDate matches no branch and
             // counts as on time.
