@@ -49,12 +49,12 @@ namespace LORSAZO.Model.Finance
         [DataMember]
         public decimal RowTotal
         {
-            // Row type 0 gives zero. Profit and P&L totals return the stored value. Sales rows sum
+            // Header rows give zero. Profit and P&L totals return the stored value. Sales rows sum
             // SubItems.Sales, and every other type sums SubItems.Cost. A null SubItems throws on
             // those last two paths.
             get
             {
-                if (RowType == 0) { return decimal.Zero; }
+                if (RowType == BusinessPlanItemRowType.Header) { return decimal.Zero; }
                 if (RowType == BusinessPlanItemRowType.Profit || RowType == BusinessPlanItemRowType.GrandProfit
                     || RowType == BusinessPlanItemRowType.PLTotalCost || RowType == BusinessPlanItemRowType.PLTotalSales 
                     || RowType == BusinessPlanItemRowType.PLProfit)

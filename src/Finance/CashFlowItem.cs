@@ -38,11 +38,11 @@ namespace LORSAZO.Model.Finance
         [DataMember]
         public decimal RowTotal
         {
-            // Header rows and row type 0 give zero; every other row sums SubItems.ItemValue. The
+            // Header and Opening rows give zero; every other row sums SubItems.ItemValue. The
             // value set through the setter is never returned.
             get
             {
-                if (RowType == CashFlowItemRowType.Header || RowType == 0) { return decimal.Zero; }
+                if (RowType == CashFlowItemRowType.Header || RowType == CashFlowItemRowType.Opening) { return decimal.Zero; }
                 return SubItems.Sum(x => x.ItemValue);
             }
             set
