@@ -49,16 +49,16 @@ namespace LORSAZO.Model.Utility
             {
                 case FreqType.XMinutes:
                     // Minute and hour intervals keep StartDate's time and ignore OccursAt.
-                    NextSchedule = StartDate.AddMinutes((double)this.RecursEvery);
+                    NextSchedule = StartDate.AddMinutes(this.RecursEvery);
                     break;
 
                 case FreqType.XHours:
-                    NextSchedule = StartDate.AddHours((double)this.RecursEvery);
+                    NextSchedule = StartDate.AddHours(this.RecursEvery);
                     break;
 
                 case FreqType.Daily:
                     // Example: start 10 Mar 15:00, every 2 days at 08:00 gives 12 Mar 08:00.
-                    NextSchedule = StartDate.Date.AddDays((double)this.RecursEvery) + OccursAt;
+                    NextSchedule = StartDate.Date.AddDays(this.RecursEvery) + OccursAt;
                     break;
 
                 case FreqType.Weekly:
@@ -84,15 +84,15 @@ namespace LORSAZO.Model.Utility
                         
                         // Adds whole weeks plus the days to the target weekday. With RecursEvery 0
                         // a matching day is today, even if OccursAt has passed.
-                        NextSchedule = StartDate.Date.AddDays((double)((this.RecursEvery * 7) + forward)) + OccursAt;
+                        NextSchedule = StartDate.Date.AddDays((this.RecursEvery * 7) + forward) + OccursAt;
                     }
                     break;
                 case FreqType.Monthly:
                     {
-                        DateTime dd = StartDate.Date.AddMonths(this.RecursEvery);
+                        DateTime targetMonth = StartDate.Date.AddMonths(this.RecursEvery);
                         // Example: MonthDay 31 one month after January in a leap year gives 29
                         // Feb.
-                        NextSchedule = new DateTime(dd.Year,dd.Month,Math.Min(this.MonthDay, DateTime.DaysInMonth(dd.Year, dd.Month))) + OccursAt;
+                        NextSchedule = new DateTime(targetMonth.Year,targetMonth.Month,Math.Min(this.MonthDay, DateTime.DaysInMonth(targetMonth.Year, targetMonth.Month))) + OccursAt;
                     }
                     break;
                 default:
@@ -109,7 +109,7 @@ namespace LORSAZO.Model.Utility
         private int GetDayNumber(DateTime d)
         {
             // Compares the English enum names, which do not depend on culture.
-            switch (d.Date.DayOfWeek.ToString() ?? "")
+            switch (d.Date.DayOfWeek.ToString())
             {
                 case "Sunday":
                     return 0;
