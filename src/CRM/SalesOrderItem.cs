@@ -41,7 +41,7 @@ namespace LORSAZO.Model.CRM
         /// value appear in the contract.
         /// </summary>
         [DataMember]
-        public decimal LineTotal { get { return UnitPrice * (decimal)Quantity; } private set { } }
+        public decimal LineTotal { get { return UnitPrice * Quantity; } private set { } }
 
         [DataMember]
         public decimal UnitDiscount { get; set; } = 0;
@@ -50,7 +50,7 @@ namespace LORSAZO.Model.CRM
         /// Per-unit discount scaled by quantity, kept separate from LineTotal.
         /// </summary>
         [DataMember]
-        public decimal LineDiscount { get { return UnitDiscount * (decimal)Quantity; } private set { } }
+        public decimal LineDiscount { get { return UnitDiscount * Quantity; } private set { } }
 
         [DataMember]
         public decimal EstCOG { get; set; } = 0;
