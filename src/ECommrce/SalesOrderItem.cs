@@ -61,7 +61,7 @@ namespace LORSAZO.Model.ECommrce
         /// is discarded.
         /// </summary>
         [DataMember]
-        public decimal LineTotal { get { return UnitPrice * Quantity; } private set {; } }
+        public decimal LineTotal { get { return UnitPrice * Quantity; } private set { } }
 
         [DataMember]
         public string AltOrderNo { get; set; }
