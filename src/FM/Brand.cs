@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.Serialization;
+using LORSAZO.Model.Common;
 
 namespace LORSAZO.Model.FM
 {
@@ -8,11 +9,11 @@ namespace LORSAZO.Model.FM
     {
         public Brand()
         {
-            Models = new BindingList<LORSAZO.Model.FM.Model>();
+            Models = new BindingList<Model>();
         }
 
         [DataMember]
-        public BindingList<FM.Model> Models { get; set; }
+        public BindingList<Model> Models { get; set; }
 
         [DataMember]
         public int BrandId { get; set; }
@@ -23,6 +24,6 @@ namespace LORSAZO.Model.FM
         [DataMember]
         public bool IsDeleted { get; set; }
         [DataMember]
-        public LORSAZO.Model.Common.RecordInfo RecordInfo { get; set; }
+        public RecordInfo RecordInfo { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System.Runtime.Serialization;
+using LORSAZO.Model.Common;
 
 namespace LORSAZO.Model.FM
 {
@@ -14,6 +15,6 @@ namespace LORSAZO.Model.FM
         [DataMember]
         public bool IsDeleted { get; set; }
         [DataMember]
-        public LORSAZO.Model.Common.RecordInfo RecordInfo { get; set; }
+        public RecordInfo RecordInfo { get; set; }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.Serialization;
+using LORSAZO.Model.Common;
 
 namespace LORSAZO.Model.FM
 {
@@ -35,7 +36,7 @@ namespace LORSAZO.Model.FM
         [DataMember]
         public bool IsDeleted { get; set; }
         [DataMember]
-        public LORSAZO.Model.Common.RecordInfo RecordInfo { get; set; }
+        public RecordInfo RecordInfo { get; set; }
 
         [DataMember]
         public string EmployeeName { get; set; }

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
+using LORSAZO.Model.Common;
 
 namespace LORSAZO.Model.FM
 {
@@ -9,11 +10,11 @@ namespace LORSAZO.Model.FM
     {
         public Violation()
         {
-            ViolationItems = new BindingList<LORSAZO.Model.FM.ViolationItem>();
+            ViolationItems = new BindingList<ViolationItem>();
         }
 
         [DataMember]
-        public BindingList<LORSAZO.Model.FM.ViolationItem> ViolationItems { get; set; }
+        public BindingList<ViolationItem> ViolationItems { get; set; }
 
         [DataMember]
         public int ViolationId { get; set; }
@@ -28,7 +29,7 @@ namespace LORSAZO.Model.FM
         [DataMember]
         public bool IsDeleted { get; set; }
         [DataMember]
-        public LORSAZO.Model.Common.RecordInfo RecordInfo { get; set; }
+        public RecordInfo RecordInfo { get; set; }
 
         [DataMember]
         public string OwnerName { get; set; }
