@@ -17,7 +17,7 @@ namespace LORSAZO.Model.EncryptionUtil
                 {
                     SaltKey = DefaultSaltKey;
                 }
-                byte[] key = System.Text.Encoding.UTF8.GetBytes(SaltKey.Substring(0, 8));
+                byte[] key = Encoding.UTF8.GetBytes(SaltKey.Substring(0, 8));
 
                 DESCryptoServiceProvider des = new DESCryptoServiceProvider();
                 byte[] inputByteArray = Encoding.UTF8.GetBytes(Input);
@@ -42,15 +42,14 @@ namespace LORSAZO.Model.EncryptionUtil
                 {
                     SaltKey = DefaultSaltKey;
                 }
-                byte[] key = System.Text.Encoding.UTF8.GetBytes(SaltKey.Substring(0, 8));
+                byte[] key = Encoding.UTF8.GetBytes(SaltKey.Substring(0, 8));
                 DESCryptoServiceProvider des = new DESCryptoServiceProvider();
                 inputByteArray = Convert.FromBase64String(Input);
                 MemoryStream ms = new MemoryStream();
                 CryptoStream cs = new CryptoStream(ms, des.CreateDecryptor(key, IV), CryptoStreamMode.Write);
                 cs.Write(inputByteArray, 0, inputByteArray.Length);
                 cs.FlushFinalBlock();
-                System.Text.Encoding encoding = System.Text.Encoding.UTF8;
-                return encoding.GetString(ms.ToArray());
+                return Encoding.UTF8.GetString(ms.ToArray());
             }
             catch (Exception ex)
             {

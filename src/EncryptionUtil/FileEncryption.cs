@@ -25,9 +25,9 @@ namespace LORSAZO.Model.EncryptionUtil
     public class FileEncryption
     {
         private CryptoStream csCryptoStream;
-        private EncryptionUtil.CryptoAction _CryptoAction;
+        private CryptoAction _CryptoAction;
 
-        public FileEncryption(EncryptionUtil.CryptoAction CryptoAction)
+        public FileEncryption(CryptoAction CryptoAction)
         {
             _CryptoAction = CryptoAction;
         }
@@ -36,13 +36,12 @@ namespace LORSAZO.Model.EncryptionUtil
         {
             //Convert strPassword to an array and store in chrData.
             char[] chrData = strPassword.ToCharArray();
-            byte[] bytDataToHash = new byte[chrData.GetUpperBound(0) + 1];
-            //Use For Next to convert and store chrData into bytDataToHash.
-            for (int i = 0, loopTo = chrData.GetUpperBound(0); i <= loopTo; i++)
-                bytDataToHash[i] = (byte)Convert.ToInt32(chrData[i]);
+            byte[] bytDataToHash = new byte[chrData.Length];
+            //Convert and store chrData into bytDataToHash.
+            for (int i = 0; i < chrData.Length; i++)
+                bytDataToHash[i] = (byte)chrData[i];
             //Declare bytHashValue to hold the Hashed data.
-            byte[] bytHashValue;
-            bytHashValue = new SHA512Managed().ComputeHash(bytDataToHash);
+            byte[] bytHashValue = new SHA512Managed().ComputeHash(bytDataToHash);
             byte[] bytResult = new byte[32];
             for (int i = 0; i <= 31; i++)
                 bytResult[i] = bytHashValue[i];
@@ -53,13 +52,12 @@ namespace LORSAZO.Model.EncryptionUtil
         {
             //Convert strPassword to an array and store in chrData.
             char[] chrData = strPassword.ToCharArray();
-            byte[] bytDataToHash = new byte[chrData.GetUpperBound(0) + 1];
-            // Use For Next to convert and store chrData into bytDataToHash.
-            for (int i = 0, loopTo = chrData.GetUpperBound(0); i <= loopTo; i++)
-                bytDataToHash[i] = (byte)Convert.ToInt32(chrData[i]);
+            byte[] bytDataToHash = new byte[chrData.Length];
+            //Convert and store chrData into bytDataToHash.
+            for (int i = 0; i < chrData.Length; i++)
+                bytDataToHash[i] = (byte)chrData[i];
             //Declare bytHashValue to hold the Hashed data.
-            byte[] bytHashValue;
-            bytHashValue = new SHA512Managed().ComputeHash(bytDataToHash);
+            byte[] bytHashValue = new SHA512Managed().ComputeHash(bytDataToHash);
             byte[] bytResult = new byte[16];
             for (int i = 32; i <= 47; i++)
                 bytResult[i - 32] = bytHashValue[i];
